@@ -117,7 +117,7 @@ namespace LanviNo
         /// <summary>
         /// VirtualListSize is set to 0 before reloading, so the list does not ask for rows from the
         /// old table while the new cache is built. The first window is fetched before the new size
-        /// is set. Callers clear lstTerms first, because the columns are added again on every call.
+        /// is set. Callers clear the columns of lstTerms first, because they are added again on every call.
         /// </summary>
         private void ShowListView()
         {
@@ -258,7 +258,7 @@ namespace LanviNo
             Fill_DataHistory_Search_Dropdown();
 
             _sqlCondition = "";
-            lstTerms.Clear();
+            lstTerms.Columns.Clear();
             ShowListView();
             Cursor.Current = Cursors.Default;
         }
@@ -276,7 +276,7 @@ namespace LanviNo
             Fill_DataHistory_Search_Dropdown();
 
             _sqlCondition = "";
-            lstTerms.Clear();
+            lstTerms.Columns.Clear();
             ShowListView();
             Cursor.Current = Cursors.Default;
         }
@@ -295,7 +295,7 @@ namespace LanviNo
             cmbSearchText.DropDownHeight = cmbSearchText.ItemHeight;
 
             isTuYeuThich.Text = "1";
-            lstTerms.Clear();
+            lstTerms.Columns.Clear();
             _sqlCondition = "favourite_word = true";
             ShowListView();
 
@@ -488,7 +488,7 @@ namespace LanviNo
             Fill_DataHistory_Search_Dropdown();
 
             _sqlCondition = "";
-            lstTerms.Clear();
+            lstTerms.Columns.Clear();
             ShowListView();
             Cursor.Current = Cursors.Default;
         }
