@@ -150,9 +150,13 @@ namespace LanviNo
             lstTerms.Columns[2].Width = 0;
             lstTerms.Columns[3].Width = 0;
 
-            // In the favourites view the letter jump indices keep their old values, because the
-            // list is filtered and would give different positions.
-            if (isTuYeuThich.Text != "0") return;
+            // In the favourites view the list is filtered, so the full table's letter jump indices
+            // don't fit it, and the search starts from the first row.
+            if (isTuYeuThich.Text != "0")
+            {
+                _gIndexOfD = 0; _gIndexOfJ = 0; _gIndexOfQ = 0;
+                return;
+            }
             if (_tableSqlName == "cg_anhviet")
             {
                 // These letters must be the first letter of each group set in SetFirstOpen.
@@ -230,6 +234,7 @@ namespace LanviNo
                 {
                     cmbSearchText.Items.Add(reader[0].ToString());
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -307,12 +312,13 @@ namespace LanviNo
         }
 
         /// <summary>
-        /// The favourite flag is written both to the list sub-item and to the current table. In the
-        /// favourites view the list is reloaded, so a word that was unmarked drops out.
+        /// The favourite flag is written to the list sub-item, to the cached row that the list's items
+        /// are read from, and to the current table. In the favourites view the list is reloaded, so
+        /// a word that was unmarked drops out.
         /// </summary>
         private void chbTuYeuThich_Click(object sender, EventArgs e)
         {
-            if (lstTerms.SelectedIndices[0] == -1) return;
+            if (lstTerms.SelectedIndices.Count == 0) return;
             int i = lstTerms.SelectedIndices[0];
             bool checkedStatus ;
 
@@ -341,6 +347,7 @@ namespace LanviNo
 
                 cmd.Connection = this._cn;
                 cmd.ExecuteNonQuery();
+                _dtCachedItems.Rows[i - _firstIndex]["favourite_word"] = checkedStatus;
 
 
                 if (isTuYeuThich.Text == "1")
@@ -352,7 +359,8 @@ namespace LanviNo
             }
             catch (Exception ex)
             {
-                
+                MessageBox.Show("Không lưu được Từ Yêu Thích: " + ex.Message);
+                return;
             }
             if (checkedStatus)
                 MessageBox.Show("Đã thêm vào Từ Yêu Thích");
@@ -403,6 +411,7 @@ namespace LanviNo
                         strReplaceWorld = reader[0].ToString();
                     }
                 }
+                reader.Close();
                 if (j == 15)
                 {
                     OleDbCommand cmdDeleteFirstRow;
@@ -506,7 +515,7 @@ namespace LanviNo
         /// </summary>
         private void lstTerms_MouseClick(object sender, MouseEventArgs e)
         {
-            if (lstTerms.SelectedIndices[0] == -1) return;
+            if (lstTerms.SelectedIndices.Count == 0) return;
             int index = lstTerms.SelectedIndices[0];
             string strWord = lstTerms.Items[index].SubItems[1].Text; ;
             string strMean = lstTerms.Items[index].SubItems[2].Text;
@@ -529,14 +538,18 @@ namespace LanviNo
 
         /// <summary>
         /// The list is in virtual mode, so every row it draws, and every read of lstTerms.Items[i],
-        /// ends up here. A row outside the cache gets a placeholder holding only the index text,
-        /// with no word, meaning or favourite sub-items.
+        /// ends up here. A row outside the cache first loads the cache window that holds it. Only
+        /// if that fails does it get a placeholder holding the index text, with no word, meaning or
+        /// favourite sub-items.
         /// </summary>
         private void lstTerms_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
         {
             try
             {
                 DataRow drItem = null;
+
+                if (_dtCachedItems == null || e.ItemIndex < _firstIndex || e.ItemIndex > _lastIndex)
+                    lstTerms_CacheVirtualItems(sender, new CacheVirtualItemsEventArgs(e.ItemIndex, e.ItemIndex));
 
                 // Check if the index is within the range of records
                 // that are currently cached.
@@ -580,7 +593,7 @@ namespace LanviNo
                 // Check if the cache needs to be refreshed.
                 if (_dtCachedItems != null &&
                      e.StartIndex >= _firstIndex &&
-                     e.EndIndex <= _lastIndex + 1)
+                     e.EndIndex <= _lastIndex)
                 {
                     return;
                 }
@@ -650,6 +663,7 @@ namespace LanviNo
                 {
                     i += 1;
                 }
+                reader.Close();
                 this._totalRecord = i;
             }
             catch (Exception ex)

@@ -130,7 +130,6 @@ namespace System.Data.OleDb
         }
     }
 
-    /// <summary>The program never closes its readers, so one closes itself after its last row.</summary>
     public class OleDbDataReader
     {
         private readonly SqliteDataReader _inner;
@@ -144,10 +143,12 @@ namespace System.Data.OleDb
 
         public bool Read()
         {
-            if (_inner.IsClosed) return false;
-            if (_inner.Read()) return true;
+            return _inner.Read();
+        }
+
+        public void Close()
+        {
             _inner.Close();
-            return false;
         }
     }
 

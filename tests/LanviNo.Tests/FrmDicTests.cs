@@ -106,6 +106,14 @@ namespace LanviNo.Tests
             Assert.Equal(steps.Length, next);
         }
 
+        /// <summary>Runs SQL on the form's own connection, whichever OleDb types it was built with.</summary>
+        private void Execute(string sql)
+        {
+            object cn = typeof(FrmDic).GetField("_cn", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_form);
+            object cmd = Activator.CreateInstance(cn.GetType().Assembly.GetType("System.Data.OleDb.OleDbCommand"), sql, cn);
+            cmd.GetType().GetMethod("ExecuteNonQuery").Invoke(cmd, null);
+        }
+
         private static Action<Form> Fill(int dictionary, string word, string meaning)
         {
             return dialog =>
@@ -139,6 +147,15 @@ namespace LanviNo.Tests
             Assert.Equal("school", SelectedWord());
             Assert.True(Favourite.Enabled);
             Assert.False(Favourite.Checked);
+
+            // More rows than one cache window holds: the letter groups and the words lie past it.
+            Execute("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 15000) "
+                + "INSERT INTO cg_thuatngu (word, meaning) SELECT 'a' || i, 'x' FROM n");
+            Click("btnNgonNgu");
+            Search.Text = "datab";
+            Assert.Equal("database", SelectedWord());
+            Search.Text = "a1";
+            Assert.Equal("a1", SelectedWord());
         }
 
         [Fact]
@@ -208,6 +225,8 @@ namespace LanviNo.Tests
         {
             Search.Text = "cat";
             TickFavourite();
+            Search.Text = "ca";
+            Assert.True(Favourite.Checked);
             Click("btnTuYeuThich");
             Assert.Equal(new[] { "cat" }, Words());
 
@@ -230,6 +249,7 @@ namespace LanviNo.Tests
             Assert.Equal(new[] { "hoa" }, Words());
 
             SearchFor("hoa");
+            Assert.Equal("hoa", SelectedWord());
             Choose("rbLaoViet");
             Assert.Empty(History());
         }
