@@ -548,8 +548,8 @@ namespace LanviNo
             {
                 DataRow drItem = null;
 
-                if (_dtCachedItems == null || e.ItemIndex < _firstIndex || e.ItemIndex > _lastIndex)
-                    lstTerms_CacheVirtualItems(sender, new CacheVirtualItemsEventArgs(e.ItemIndex, e.ItemIndex));
+                // Loads the window holding this row, unless the cache already holds it.
+                lstTerms_CacheVirtualItems(sender, new CacheVirtualItemsEventArgs(e.ItemIndex, e.ItemIndex));
 
                 // Check if the index is within the range of records
                 // that are currently cached.
