@@ -185,8 +185,8 @@ namespace LanviNo
         /// <summary>
         /// Scans the rows in order and returns the index of the first word that starts with
         /// strInput, ignoring case. With "d", if "dab" is row 412, the result is 412. If nothing
-        /// matches, the result is Count - 1. If the list is empty, the result is -1. Each Items[j]
-        /// read goes through the virtual item handlers.
+        /// matches, or the list is empty, the result is 0, so the search scans from the first row.
+        /// Each Items[j] read goes through the virtual item handlers.
         /// </summary>
         private int Get_Index_Of_Alphabe(string strInput)
         {
@@ -197,10 +197,10 @@ namespace LanviNo
                 i += 1;
                 if (strInput.ToUpper() == word.Substring(0, Math.Min(word.Length, strInput.Length)))
                 {
-                    break;
+                    return i - 1;
                 }
             }
-            return i - 1;
+            return 0;
         }
 
         /// <summary>

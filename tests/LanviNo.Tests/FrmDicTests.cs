@@ -218,6 +218,12 @@ namespace LanviNo.Tests
                 Search.Text = word;
                 Assert.Equal(word, SelectedWord());
             }
+
+            // A group whose first letter starts no word still finds the group's other words.
+            Execute("DELETE FROM cg_thuatngu WHERE word = 'query'");
+            Click("btnNgonNgu");
+            Search.Text = "server";
+            Assert.Equal("server", SelectedWord());
         }
 
         [Fact]
