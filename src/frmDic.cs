@@ -190,14 +190,12 @@ namespace LanviNo
         /// </summary>
         private int Get_Index_Of_Alphabe(string strInput)
         {
-            int i = 0;
             for (int j = 0; j <= lstTerms.Items.Count - 1; j++)
             {
                 string word = lstTerms.Items[j].SubItems[1].Text.Trim().ToUpper();
-                i += 1;
                 if (strInput.ToUpper() == word.Substring(0, Math.Min(word.Length, strInput.Length)))
                 {
-                    return i - 1;
+                    return j;
                 }
             }
             return 0;
