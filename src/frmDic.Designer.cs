@@ -22,8 +22,8 @@ namespace LanviNo
             this.cmbSearchText = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.btnTraTu = new DevComponents.DotNetBar.ButtonX();
             this.chbTuYeuThich = new System.Windows.Forms.CheckBox();
-            this.rbLaoViet = new System.Windows.Forms.RadioButton();
-            this.rbVietLao = new System.Windows.Forms.RadioButton();
+            this.rbVietAnh = new System.Windows.Forms.RadioButton();
+            this.rbAnhViet = new System.Windows.Forms.RadioButton();
             this.rtbResult = new System.Windows.Forms.WebBrowser();
             this.groupBox3 = new MyNewGroupBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
@@ -92,8 +92,8 @@ namespace LanviNo
             this.groupBox1.Controls.Add(this.cmbSearchText);
             this.groupBox1.Controls.Add(this.btnTraTu);
             this.groupBox1.Controls.Add(this.chbTuYeuThich);
-            this.groupBox1.Controls.Add(this.rbLaoViet);
-            this.groupBox1.Controls.Add(this.rbVietLao);
+            this.groupBox1.Controls.Add(this.rbVietAnh);
+            this.groupBox1.Controls.Add(this.rbAnhViet);
             this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBox1.Location = new System.Drawing.Point(0, 0);
             this.groupBox1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -150,35 +150,35 @@ namespace LanviNo
             this.chbTuYeuThich.UseVisualStyleBackColor = true;
             this.chbTuYeuThich.Click += new System.EventHandler(this.chbTuYeuThich_Click);
             // 
-            // rbLaoViet
+            // rbVietAnh
             // 
-            this.rbLaoViet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.rbLaoViet.AutoSize = true;
-            this.rbLaoViet.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.rbLaoViet.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.rbLaoViet.Location = new System.Drawing.Point(130, 73);
-            this.rbLaoViet.Name = "rbLaoViet";
-            this.rbLaoViet.Size = new System.Drawing.Size(115, 26);
-            this.rbLaoViet.TabIndex = 2;
-            this.rbLaoViet.Text = "Việt - Anh";
-            this.rbLaoViet.UseVisualStyleBackColor = true;
-            this.rbLaoViet.CheckedChanged += new System.EventHandler(this.rbLaoViet_CheckedChanged);
+            this.rbVietAnh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.rbVietAnh.AutoSize = true;
+            this.rbVietAnh.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.rbVietAnh.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rbVietAnh.Location = new System.Drawing.Point(130, 73);
+            this.rbVietAnh.Name = "rbVietAnh";
+            this.rbVietAnh.Size = new System.Drawing.Size(115, 26);
+            this.rbVietAnh.TabIndex = 2;
+            this.rbVietAnh.Text = "Việt - Anh";
+            this.rbVietAnh.UseVisualStyleBackColor = true;
+            this.rbVietAnh.CheckedChanged += new System.EventHandler(this.rbVietAnh_CheckedChanged);
             // 
-            // rbVietLao
+            // rbAnhViet
             // 
-            this.rbVietLao.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.rbVietLao.AutoSize = true;
-            this.rbVietLao.Checked = true;
-            this.rbVietLao.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.rbVietLao.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.rbVietLao.Location = new System.Drawing.Point(7, 73);
-            this.rbVietLao.Name = "rbVietLao";
-            this.rbVietLao.Size = new System.Drawing.Size(115, 26);
-            this.rbVietLao.TabIndex = 1;
-            this.rbVietLao.TabStop = true;
-            this.rbVietLao.Text = "Anh - Việt";
-            this.rbVietLao.UseVisualStyleBackColor = true;
-            this.rbVietLao.CheckedChanged += new System.EventHandler(this.rbVietLao_CheckedChanged);
+            this.rbAnhViet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.rbAnhViet.AutoSize = true;
+            this.rbAnhViet.Checked = true;
+            this.rbAnhViet.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.rbAnhViet.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rbAnhViet.Location = new System.Drawing.Point(7, 73);
+            this.rbAnhViet.Name = "rbAnhViet";
+            this.rbAnhViet.Size = new System.Drawing.Size(115, 26);
+            this.rbAnhViet.TabIndex = 1;
+            this.rbAnhViet.TabStop = true;
+            this.rbAnhViet.Text = "Anh - Việt";
+            this.rbAnhViet.UseVisualStyleBackColor = true;
+            this.rbAnhViet.CheckedChanged += new System.EventHandler(this.rbAnhViet_CheckedChanged);
             // 
             // rtbResult
             // 
@@ -342,8 +342,8 @@ namespace LanviNo
         private System.Windows.Forms.ListView lstTerms;
         private DevComponents.DotNetBar.ButtonX btnTraTu;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbSearchText;
-        private System.Windows.Forms.RadioButton rbVietLao;
-        private System.Windows.Forms.RadioButton rbLaoViet;
+        private System.Windows.Forms.RadioButton rbAnhViet;
+        private System.Windows.Forms.RadioButton rbVietAnh;
         private System.Windows.Forms.WebBrowser rtbResult;
         private MyNewGroupBox groupBox3;
         private DevComponents.DotNetBar.ButtonX btnNgonNgu;

@@ -248,9 +248,9 @@ namespace LanviNo
         /// _KieuTuDien "1" makes LuuLichSuTimKiem save history with stype 1, the same stype this
         /// table's dropdown reads.
         /// </summary>
-        private void rbVietLao_CheckedChanged(object sender, EventArgs e)
+        private void rbAnhViet_CheckedChanged(object sender, EventArgs e)
         {
-            if (!rbVietLao.Checked) return;
+            if (!rbAnhViet.Checked) return;
             Cursor.Current = Cursors.WaitCursor; 
             _tableSqlName = "cg_anhviet";
             SetFirstOpen();
@@ -266,9 +266,9 @@ namespace LanviNo
             Cursor.Current = Cursors.Default;
         }
 
-        private void rbLaoViet_CheckedChanged(object sender, EventArgs e)
+        private void rbVietAnh_CheckedChanged(object sender, EventArgs e)
         {
-            if (!rbLaoViet.Checked) return;
+            if (!rbVietAnh.Checked) return;
             Cursor.Current = Cursors.WaitCursor;
             _tableSqlName = "cg_vietanh";
             SetFirstOpen();
@@ -292,8 +292,8 @@ namespace LanviNo
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            rbLaoViet.Checked = false;
-            rbVietLao.Checked = false;
+            rbVietAnh.Checked = false;
+            rbAnhViet.Checked = false;
             cmbSearchText.Items.Clear();
             cmbSearchText.DropDownHeight = cmbSearchText.ItemHeight;
 
@@ -484,8 +484,8 @@ namespace LanviNo
         /// </summary>
         private void btnNgonNgu_Click(object sender, EventArgs e)
         {
-            rbLaoViet.Checked = false;
-            rbVietLao.Checked = false;
+            rbVietAnh.Checked = false;
+            rbAnhViet.Checked = false;
             Cursor.Current = Cursors.WaitCursor;
             _tableSqlName = "cg_thuatngu";
             SetFirstOpen();

@@ -164,9 +164,9 @@ namespace LanviNo.Tests
             SearchFor("  moon ");
             Search.Text = "zzz";
             Raise(Search, "OnKeyDown", new KeyEventArgs(Keys.Return));
-            Choose("rbLaoViet");
+            Choose("rbVietAnh");
             Assert.Empty(History());
-            Choose("rbVietLao");
+            Choose("rbAnhViet");
             Assert.Equal(new[] { "zzz", "moon" }, History());
 
             Search.SelectedIndex = 1;
@@ -177,8 +177,8 @@ namespace LanviNo.Tests
         public void History_KeepsFifteenRowsDroppingTheOldest()
         {
             for (int i = 1; i <= 16; i++) SearchFor("w" + i);
-            Choose("rbLaoViet");
-            Choose("rbVietLao");
+            Choose("rbVietAnh");
+            Choose("rbAnhViet");
             Assert.Equal(Enumerable.Range(2, 15).Reverse().Select(i => "w" + i), History());
         }
 
@@ -195,14 +195,14 @@ namespace LanviNo.Tests
         [Fact]
         public void SwitchingDictionary_LoadsItsTableAndHistory()
         {
-            Choose("rbLaoViet");
+            Choose("rbVietAnh");
             Assert.Equal(14, List.VirtualListSize);
             Assert.Equal("ăn", Words()[0]);
 
             Click("btnNgonNgu");
             Assert.Equal("algorithm", Words()[0]);
             SearchFor("join");
-            Choose("rbVietLao");
+            Choose("rbAnhViet");
             Assert.Equal("apple", Words()[0]);
             Assert.Empty(History());
             Click("btnNgonNgu");
@@ -212,7 +212,7 @@ namespace LanviNo.Tests
         [Fact]
         public void LetterGroups_StartTheSearchAtTheirFirstWord()
         {
-            Choose("rbLaoViet");
+            Choose("rbVietAnh");
             foreach (string word in new[] { "bàn", "đi", "hoa", "nước", "trường học" })
             {
                 Search.Text = word;
@@ -248,7 +248,7 @@ namespace LanviNo.Tests
         {
             Search.Text = "cat";
             TickFavourite();
-            Choose("rbLaoViet");
+            Choose("rbVietAnh");
             Search.Text = "hoa";
             TickFavourite();
             Click("btnTuYeuThich");
@@ -256,7 +256,7 @@ namespace LanviNo.Tests
 
             SearchFor("hoa");
             Assert.Equal("hoa", SelectedWord());
-            Choose("rbLaoViet");
+            Choose("rbVietAnh");
             Assert.Empty(History());
         }
 
@@ -264,7 +264,7 @@ namespace LanviNo.Tests
         public void AddWord_SavesTheWordIntoTheChosenDictionary()
         {
             Answer(() => Click("btnThemTuMoi"), Fill(1, "gió", "wind"), message => message.Close(), dialog => dialog.Close());
-            Choose("rbLaoViet");
+            Choose("rbVietAnh");
             Assert.Contains("gió", Words());
             Search.Text = "gi";
             Assert.Equal("gió", SelectedWord());
@@ -277,7 +277,7 @@ namespace LanviNo.Tests
                 Fill(1, "gió", " "), message => message.Close(),
                 Fill(1, "", "wind"), message => message.Close(),
                 dialog => dialog.Close());
-            Choose("rbLaoViet");
+            Choose("rbVietAnh");
             Assert.Equal(14, List.VirtualListSize);
         }
 
