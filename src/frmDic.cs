@@ -334,11 +334,9 @@ namespace LanviNo
             try
             {
                 int idTheWord = int.Parse(lstTerms.Items[i].SubItems[0].Text);
-                OleDbCommand cmd;
-                OleDbCommand cmdUpdate = new OleDbCommand();
-                cmdUpdate.CommandType = CommandType.Text;
-                cmdUpdate.CommandText = "UPDATE " + _tableSqlName + " SET favourite_word = ? WHERE ID = ?";
-                cmd = cmdUpdate;
+                OleDbCommand cmd = new OleDbCommand();
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = "UPDATE " + _tableSqlName + " SET favourite_word = ? WHERE ID = ?";
 
                 cmd.Parameters.Add("favourite_word", OleDbType.Boolean).Value = checkedStatus;
                 cmd.Parameters.Add("ID", OleDbType.Integer).Value = idTheWord;
@@ -412,30 +410,24 @@ namespace LanviNo
                 reader.Close();
                 if (j == 15)
                 {
-                    OleDbCommand cmdDeleteFirstRow;
                     OleDbCommand cmdDeleteHistory = new OleDbCommand();
                     cmdDeleteHistory.CommandType = CommandType.Text;
                     cmdDeleteHistory.CommandText = sqlDel;
 
-                    cmdDeleteFirstRow = cmdDeleteHistory;
+                    cmdDeleteHistory.Parameters.Add("sword", OleDbType.LongVarChar).Value = strReplaceWorld;
 
-                    cmdDeleteFirstRow.Parameters.Add("sword", OleDbType.LongVarChar).Value = strReplaceWorld;
-
-                    cmdDeleteFirstRow.Connection = this._cn;
-                    cmdDeleteFirstRow.ExecuteNonQuery();
+                    cmdDeleteHistory.Connection = this._cn;
+                    cmdDeleteHistory.ExecuteNonQuery();
                 }
 
-                OleDbCommand cmdAddNewHistory;
                 OleDbCommand cmdHistoryAddNew = new OleDbCommand();
                 cmdHistoryAddNew.CommandType = CommandType.Text;
                 cmdHistoryAddNew.CommandText = sqlAddNew;
 
-                cmdAddNewHistory = cmdHistoryAddNew;
+                cmdHistoryAddNew.Parameters.Add("sword", OleDbType.LongVarChar).Value = cmbSearchText.Text.Trim();
 
-                cmdAddNewHistory.Parameters.Add("sword", OleDbType.LongVarChar).Value = cmbSearchText.Text.Trim();
-
-                cmdAddNewHistory.Connection = this._cn;
-                cmdAddNewHistory.ExecuteNonQuery();
+                cmdHistoryAddNew.Connection = this._cn;
+                cmdHistoryAddNew.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
