@@ -24,7 +24,7 @@ namespace LanviNo
             this.chbTuYeuThich = new System.Windows.Forms.CheckBox();
             this.rbVietAnh = new System.Windows.Forms.RadioButton();
             this.rbAnhViet = new System.Windows.Forms.RadioButton();
-            this.rtbResult = new System.Windows.Forms.WebBrowser();
+            this.wbResult = new System.Windows.Forms.WebBrowser();
             this.groupBox3 = new MyNewGroupBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.btnNgonNgu = new DevComponents.DotNetBar.ButtonX();
@@ -58,7 +58,7 @@ namespace LanviNo
             // splitContainer1.Panel2
             // 
             this.splitContainer1.Panel2.BackColor = System.Drawing.Color.FromArgb(194, 217, 247);
-            this.splitContainer1.Panel2.Controls.Add(this.rtbResult);
+            this.splitContainer1.Panel2.Controls.Add(this.wbResult);
             this.splitContainer1.Panel2.Controls.Add(this.groupBox3);
             this.splitContainer1.Size = new System.Drawing.Size(1918, 1034);
             this.splitContainer1.SplitterDistance = 738;
@@ -180,15 +180,15 @@ namespace LanviNo
             this.rbAnhViet.UseVisualStyleBackColor = true;
             this.rbAnhViet.CheckedChanged += new System.EventHandler(this.rbAnhViet_CheckedChanged);
             // 
-            // rtbResult
+            // wbResult
             // 
-            this.rtbResult.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtbResult.Location = new System.Drawing.Point(0, 120);
-            this.rtbResult.MinimumSize = new System.Drawing.Size(20, 20);
-            this.rtbResult.Name = "rtbResult";
-            this.rtbResult.ScriptErrorsSuppressed = true;
-            this.rtbResult.Size = new System.Drawing.Size(1174, 914);
-            this.rtbResult.TabIndex = 0;
+            this.wbResult.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.wbResult.Location = new System.Drawing.Point(0, 120);
+            this.wbResult.MinimumSize = new System.Drawing.Size(20, 20);
+            this.wbResult.Name = "wbResult";
+            this.wbResult.ScriptErrorsSuppressed = true;
+            this.wbResult.Size = new System.Drawing.Size(1174, 914);
+            this.wbResult.TabIndex = 0;
             // 
             // groupBox3
             // 
@@ -344,7 +344,7 @@ namespace LanviNo
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbSearchText;
         private System.Windows.Forms.RadioButton rbAnhViet;
         private System.Windows.Forms.RadioButton rbVietAnh;
-        private System.Windows.Forms.WebBrowser rtbResult;
+        private System.Windows.Forms.WebBrowser wbResult;
         private MyNewGroupBox groupBox3;
         private DevComponents.DotNetBar.ButtonX btnNgonNgu;
         private DevComponents.DotNetBar.LabelX isTuYeuThich;

@@ -109,7 +109,7 @@ namespace LanviNo
                 }
             }
 
-            rtbResult.DocumentText = _addMoreHtml + "<p style=\"margin-left: 20px;\">      </p>" + _addEndMoreHtml;
+            wbResult.DocumentText = _addMoreHtml + "<p style=\"margin-left: 20px;\">      </p>" + _addEndMoreHtml;
             cmbSearchText.Text = "";
             chbTuYeuThich.Checked = false;
             chbTuYeuThich.Enabled = false;
@@ -303,7 +303,7 @@ namespace LanviNo
             ShowListView();
 
             cmbSearchText.Text = "";
-            rtbResult.DocumentText = _addMoreHtml + "<p style=\"margin-left: 20px;\">      </p>" + _addEndMoreHtml;
+            wbResult.DocumentText = _addMoreHtml + "<p style=\"margin-left: 20px;\">      </p>" + _addEndMoreHtml;
             chbTuYeuThich.Checked = false;
             chbTuYeuThich.Enabled = false;
             Cursor.Current = Cursors.Default;
@@ -445,7 +445,7 @@ namespace LanviNo
             int idx = lstTerms.SelectedIndices.Count > 0 ? lstTerms.SelectedIndices[0] : -1;
             if (!(idx != -1 && string.Equals(lstTerms.Items[idx].SubItems[1].Text.Trim(), cmbSearchText.Text.Trim(), StringComparison.CurrentCultureIgnoreCase)))
             {
-                rtbResult.DocumentText = _addMoreHtml + "<b>Không tìm thấy từ \"<span style=\"color:red;\">" + cmbSearchText.Text.Trim() + "</span>\" trong từ điển</b>" + _addEndMoreHtml;
+                wbResult.DocumentText = _addMoreHtml + "<b>Không tìm thấy từ \"<span style=\"color:red;\">" + cmbSearchText.Text.Trim() + "</span>\" trong từ điển</b>" + _addEndMoreHtml;
             }
         }
         /// <summary>
@@ -516,7 +516,7 @@ namespace LanviNo
             this.cmbSearchText.TextChanged -= new System.EventHandler(cmbSearchText_TextChanged);
             cmbSearchText.Text = strWord.Trim();
             this.cmbSearchText.TextChanged += new System.EventHandler(cmbSearchText_TextChanged);
-            rtbResult.DocumentText =_addMoreHtml + "<b>"+ strWord.Trim() + "</b>"+ "<br><div class=\"result-world\">"+ strMean.Trim()+"</div>"+ _addEndMoreHtml;
+            wbResult.DocumentText =_addMoreHtml + "<b>"+ strWord.Trim() + "</b>"+ "<br><div class=\"result-world\">"+ strMean.Trim()+"</div>"+ _addEndMoreHtml;
         }
 
         private void btnThongTin_Click(object sender, EventArgs e)
@@ -670,7 +670,7 @@ namespace LanviNo
             if (WindowState != FormWindowState.Maximized) return;
             lstTerms.Height = Height;
             cmbSearchText.Height = Height;
-            rtbResult.Width = Width;
+            wbResult.Width = Width;
         }
 
         private void cmbSearchText_SelectedValueChanged(object sender, EventArgs e)
@@ -720,7 +720,7 @@ namespace LanviNo
                     }
                     string strWord = lstTerms.Items[i].SubItems[1].Text;
                     string strMean = lstTerms.Items[i].SubItems[2].Text;
-                    rtbResult.DocumentText = _addMoreHtml + "<b>" + strWord.Trim() + "</b>" + "<br><div class=\"result-world\">" + strMean.Trim() + "</div>" + _addEndMoreHtml;
+                    wbResult.DocumentText = _addMoreHtml + "<b>" + strWord.Trim() + "</b>" + "<br><div class=\"result-world\">" + strMean.Trim() + "</div>" + _addEndMoreHtml;
                     break;
                 }
             }
