@@ -507,12 +507,12 @@ namespace LanviNo
         {
             if (lstTerms.SelectedIndices.Count == 0) return;
             int index = lstTerms.SelectedIndices[0];
-            string strWord = lstTerms.Items[index].SubItems[1].Text; ;
+            string strWord = lstTerms.Items[index].SubItems[1].Text;
             string strMean = lstTerms.Items[index].SubItems[2].Text;
             chbTuYeuThich.Enabled = true;
             // The flag text comes from DataRow ToString, so it is "True" or "False", which
             // bool.Parse accepts.
-            chbTuYeuThich.Checked = bool.Parse((lstTerms.Items[index].SubItems[3].Text));
+            chbTuYeuThich.Checked = bool.Parse(lstTerms.Items[index].SubItems[3].Text);
             this.cmbSearchText.TextChanged -= new System.EventHandler(cmbSearchText_TextChanged);
             cmbSearchText.Text = strWord.Trim();
             this.cmbSearchText.TextChanged += new System.EventHandler(cmbSearchText_TextChanged);
